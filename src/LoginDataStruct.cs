@@ -12,6 +12,11 @@ public unsafe partial class LoginRequest : Solredex.CC.Protocols.BasicProtocolFa
         //! Base protocol.
         Solredex.CC.Protocol.LoginRequest* m_Base;
         
+        //! Allocates a zeroed native message.
+        public LoginRequest() {
+            m_Base = (Solredex.CC.Protocol.LoginRequest*)NativeMemory.AllocZeroed((nuint)sizeof(Solredex.CC.Protocol.LoginRequest));
+        }
+        
         /// <summary>
         /// Reads and writes go straight through m_Base into the native message. No managed copy is
         /// kept, so a set is visible at once to anything sharing that message.
@@ -43,6 +48,17 @@ public unsafe partial class LoginRequest : Solredex.CC.Protocols.BasicProtocolFa
                 }
             }
         }
+        
+        //! Frees the native message; once m_Base is null a second call does nothing.
+        void OnDispose() {
+            NativeMemory.Free(m_Base);
+            m_Base = null;
+        }
+        
+        //! Frees the native message on the finalizer path.
+        void OnFinalize() {
+            OnDispose();
+        }
     }
 
     /// <summary>
@@ -51,6 +67,11 @@ public unsafe partial class LoginRequest : Solredex.CC.Protocols.BasicProtocolFa
 public unsafe partial class LoginTokenRequest : Solredex.CC.Protocols.BasicProtocolFamily {
         //! Base protocol.
         Solredex.CC.Protocol.LoginTokenRequest* m_Base;
+        
+        //! Allocates a zeroed native message.
+        public LoginTokenRequest() {
+            m_Base = (Solredex.CC.Protocol.LoginTokenRequest*)NativeMemory.AllocZeroed((nuint)sizeof(Solredex.CC.Protocol.LoginTokenRequest));
+        }
         
         /// <summary>
         /// Only the address family of the login address is exposed here. The address itself stays
@@ -74,6 +95,17 @@ public unsafe partial class LoginTokenRequest : Solredex.CC.Protocols.BasicProto
                 }
             }
         }
+        
+        //! Frees the native message; once m_Base is null a second call does nothing.
+        void OnDispose() {
+            NativeMemory.Free(m_Base);
+            m_Base = null;
+        }
+        
+        //! Frees the native message on the finalizer path.
+        void OnFinalize() {
+            OnDispose();
+        }
     }
 
     /// <summary>
@@ -82,6 +114,11 @@ public unsafe partial class LoginTokenRequest : Solredex.CC.Protocols.BasicProto
 public unsafe partial class LoginTokenReply : Solredex.CC.Protocols.BasicProtocolFamily {
         //! Base protocol.
         Solredex.CC.Protocol.LoginTokenReply* m_Base;
+        
+        //! Allocates a zeroed native message.
+        public LoginTokenReply() {
+            m_Base = (Solredex.CC.Protocol.LoginTokenReply*)NativeMemory.AllocZeroed((nuint)sizeof(Solredex.CC.Protocol.LoginTokenReply));
+        }
         
         /// <summary>
         /// The value is stored as given. This wrapper does not check it against any known code.
@@ -106,6 +143,17 @@ public unsafe partial class LoginTokenReply : Solredex.CC.Protocols.BasicProtoco
                 }
             }
         }
+        
+        //! Frees the native message; once m_Base is null a second call does nothing.
+        void OnDispose() {
+            NativeMemory.Free(m_Base);
+            m_Base = null;
+        }
+        
+        //! Frees the native message on the finalizer path.
+        void OnFinalize() {
+            OnDispose();
+        }
     }
 
     /// <summary>
@@ -114,6 +162,11 @@ public unsafe partial class LoginTokenReply : Solredex.CC.Protocols.BasicProtoco
 public unsafe partial class LoginReply : Solredex.CC.Protocols.BasicProtocolFamily {
         //! Base protocol.
         Solredex.CC.Protocol.LoginReply* m_Base;
+        
+        //! Allocates a zeroed native message.
+        public LoginReply() {
+            m_Base = (Solredex.CC.Protocol.LoginReply*)NativeMemory.AllocZeroed((nuint)sizeof(Solredex.CC.Protocol.LoginReply));
+        }
         
         /// <summary>
         /// This key is carried by LogoutRequest, KeepAlive and InstantMessage, so a client reads it
@@ -146,6 +199,17 @@ public unsafe partial class LoginReply : Solredex.CC.Protocols.BasicProtocolFami
                 }
             }
         }
+        
+        //! Frees the native message; once m_Base is null a second call does nothing.
+        void OnDispose() {
+            NativeMemory.Free(m_Base);
+            m_Base = null;
+        }
+        
+        //! Frees the native message on the finalizer path.
+        void OnFinalize() {
+            OnDispose();
+        }
     }
 
     /// <summary>
@@ -154,6 +218,11 @@ public unsafe partial class LoginReply : Solredex.CC.Protocols.BasicProtocolFami
 public unsafe partial class LogoutRequest : Solredex.CC.Protocols.BasicProtocolFamily {
         //! Base protocol.
         Solredex.CC.Protocol.LogoutRequest* m_Base;
+        
+        //! Allocates a zeroed native message.
+        public LogoutRequest() {
+            m_Base = (Solredex.CC.Protocol.LogoutRequest*)NativeMemory.AllocZeroed((nuint)sizeof(Solredex.CC.Protocol.LogoutRequest));
+        }
         
         /// <summary>
         /// This should match the SessionKey taken from a LoginReply.
@@ -176,6 +245,17 @@ public unsafe partial class LogoutRequest : Solredex.CC.Protocols.BasicProtocolF
                 }
             }
         }
+        
+        //! Frees the native message; once m_Base is null a second call does nothing.
+        void OnDispose() {
+            NativeMemory.Free(m_Base);
+            m_Base = null;
+        }
+        
+        //! Frees the native message on the finalizer path.
+        void OnFinalize() {
+            OnDispose();
+        }
     }
 
     /// <summary>
@@ -184,6 +264,11 @@ public unsafe partial class LogoutRequest : Solredex.CC.Protocols.BasicProtocolF
 public unsafe partial class KeepAlive : Solredex.CC.Protocols.BasicProtocolFamily {
         //! Base protocol.
         Solredex.CC.Protocol.KeepAlive* m_Base;
+        
+        //! Allocates a zeroed native message.
+        public KeepAlive() {
+            m_Base = (Solredex.CC.Protocol.KeepAlive*)NativeMemory.AllocZeroed((nuint)sizeof(Solredex.CC.Protocol.KeepAlive));
+        }
         
         /// <summary>
         /// The session key, the address family and the status all write through to the same native
@@ -211,6 +296,17 @@ public unsafe partial class KeepAlive : Solredex.CC.Protocols.BasicProtocolFamil
                 }
             }
         }
+        
+        //! Frees the native message; once m_Base is null a second call does nothing.
+        void OnDispose() {
+            NativeMemory.Free(m_Base);
+            m_Base = null;
+        }
+        
+        //! Frees the native message on the finalizer path.
+        void OnFinalize() {
+            OnDispose();
+        }
     }
 
     /// <summary>
@@ -219,6 +315,11 @@ public unsafe partial class KeepAlive : Solredex.CC.Protocols.BasicProtocolFamil
 public unsafe partial class InstantMessage : Solredex.CC.Protocols.BasicProtocolFamily {
         //! Base protocol.
         Solredex.CC.Protocol.InstantMessage* m_Base;
+        
+        //! Allocates a zeroed native message.
+        public InstantMessage() {
+            m_Base = (Solredex.CC.Protocol.InstantMessage*)NativeMemory.AllocZeroed((nuint)sizeof(Solredex.CC.Protocol.InstantMessage));
+        }
         
         public UInt32 SessionKey { get { return m_Base->SessionKey; } set { m_Base->SessionKey = value; } }
         
@@ -259,6 +360,17 @@ public unsafe partial class InstantMessage : Solredex.CC.Protocols.BasicProtocol
                     base.Dispose(false);
                 }
             }
+        }
+        
+        //! Frees the native message; once m_Base is null a second call does nothing.
+        void OnDispose() {
+            NativeMemory.Free(m_Base);
+            m_Base = null;
+        }
+        
+        //! Frees the native message on the finalizer path.
+        void OnFinalize() {
+            OnDispose();
         }
     }
 
