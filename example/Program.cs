@@ -1,5 +1,4 @@
 using System;
-using Solredex.CC.Protocols;
 namespace Solredex.CC.Protocols.Example {
     /// <summary>
     ///     Builds one session's messages from a session key given on the command line and prints them.
