@@ -24,15 +24,15 @@ public unsafe abstract class BasicProtocolFamily : Solredex.CC.Protocols.FamilyB
         //! Releases the resources held by the protocol.
         //!
         /*!
-             \param  t
+             \param  disposing
                      Value of true when disposed explicitly by one of our methods,
                      or value of false when called by the NET garbage-collector finalizer.
              
              \return Non value.
          */
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean t) {
-            base.Dispose(t);
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing) {
+            base.Dispose(disposing);
         }
         
         //! Serializes to memory buffer, compatibility mechanism for Microsoft .NET Framework (Prototype).

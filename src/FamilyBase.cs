@@ -15,7 +15,7 @@ public abstract class FamilyBase : IDisposable {
         }
 
         //! Releases the resources held by the protocol; overridden by each wrapper.
-        protected virtual void Dispose(Boolean t) {
+        protected virtual void Dispose(Boolean disposing) {
         }
     }
 

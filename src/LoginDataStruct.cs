@@ -29,8 +29,8 @@ public unsafe partial class LoginRequest : Solredex.CC.Protocols.BasicProtocolFa
         public Byte ActiveStatus { get { return m_Base->ActiveStatus; } set { m_Base->ActiveStatus = value; } }
         
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean t) {
-            if (t) {
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing) {
+            if (disposing) {
                 // The try/finally makes sure base.Dispose(true) still runs if OnDispose throws, so
                 // the base class always gets its release step.
                 try {
@@ -80,8 +80,8 @@ public unsafe partial class LoginTokenRequest : Solredex.CC.Protocols.BasicProto
         public UInt16 LoginIPAddressFamily { get { return m_Base->LoginIPAddress.AddressFamily; } set { m_Base->LoginIPAddress.AddressFamily = value; } }
         
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean t) {
-            if (t) {
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing) {
+            if (disposing) {
                 try {
                     OnDispose();
                 } finally {
@@ -128,8 +128,8 @@ public unsafe partial class LoginTokenReply : Solredex.CC.Protocols.BasicProtoco
         public UInt16 IPAddressFamily { get { return m_Base->IPAddress.AddressFamily; } set { m_Base->IPAddress.AddressFamily = value; } }
         
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean t) {
-            if (t) {
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing) {
+            if (disposing) {
                 try {
                     OnDispose();
                 } finally {
@@ -184,8 +184,8 @@ public unsafe partial class LoginReply : Solredex.CC.Protocols.BasicProtocolFami
         public Int64 LastLoginTime { get { return m_Base->LastLoginTime; } set { m_Base->LastLoginTime = value; } }
         
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean t) {
-            if (t) {
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing) {
+            if (disposing) {
                 try {
                     OnDispose();
                 } finally {
@@ -230,8 +230,8 @@ public unsafe partial class LogoutRequest : Solredex.CC.Protocols.BasicProtocolF
         public UInt32 SessionKey { get { return m_Base->SessionKey; } set { m_Base->SessionKey = value; } }
         
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean t) {
-            if (t) {
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing) {
+            if (disposing) {
                 try {
                     OnDispose();
                 } finally {
@@ -281,8 +281,8 @@ public unsafe partial class KeepAlive : Solredex.CC.Protocols.BasicProtocolFamil
         public Byte ActiveStatus { get { return m_Base->ActiveStatus; } set { m_Base->ActiveStatus = value; } }
         
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean t) {
-            if (t) {
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing) {
+            if (disposing) {
                 try {
                     OnDispose();
                 } finally {
@@ -346,8 +346,8 @@ public unsafe partial class InstantMessage : Solredex.CC.Protocols.BasicProtocol
         public UInt32 FontColor { get { return m_Base->FontColor; } set { m_Base->FontColor = value; } }
         
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean t) {
-            if (t) {
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing) {
+            if (disposing) {
                 try {
                     OnDispose();
                 } finally {
